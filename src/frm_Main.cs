@@ -310,33 +310,32 @@ namespace DeliveryTracker
         {
             // Each radio button maps to a fixed combo index; rdb_Transport_01 is index 0,
             // rdb_Transport_02 is index 1, and so on up to rdb_Transport_07 at index 6.
-            // CheckedChanged also fires on the button being unchecked, so the value is set twice
-            // per switch, and the second call from the newly checked button wins.
-            cmb_Transport.SelectedIndex = 0;
+            // CheckedChanged also fires on the button being unchecked, which leaves the combo as it is.
+            if (rdb_Transport_01.Checked) cmb_Transport.SelectedIndex = 0;
         }
         private void rdb_Transport_02_CheckedChanged(object sender, EventArgs e)
         {
-            cmb_Transport.SelectedIndex = 1;
+            if (rdb_Transport_02.Checked) cmb_Transport.SelectedIndex = 1;
         }
         private void rdb_Transport_03_CheckedChanged(object sender, EventArgs e)
         {
-            cmb_Transport.SelectedIndex = 2;
+            if (rdb_Transport_03.Checked) cmb_Transport.SelectedIndex = 2;
         }
         private void rdb_Transport_04_CheckedChanged(object sender, EventArgs e)
         {
-            cmb_Transport.SelectedIndex = 3;
+            if (rdb_Transport_04.Checked) cmb_Transport.SelectedIndex = 3;
         }
         private void rdb_Transport_05_CheckedChanged(object sender, EventArgs e)
         {
-            cmb_Transport.SelectedIndex = 4;
+            if (rdb_Transport_05.Checked) cmb_Transport.SelectedIndex = 4;
         }
         private void rdb_Transport_06_CheckedChanged(object sender, EventArgs e)
         {
-            cmb_Transport.SelectedIndex = 5;
+            if (rdb_Transport_06.Checked) cmb_Transport.SelectedIndex = 5;
         }
         private void rdb_Transport_07_CheckedChanged(object sender, EventArgs e)
         {
-            cmb_Transport.SelectedIndex = 6;
+            if (rdb_Transport_07.Checked) cmb_Transport.SelectedIndex = 6;
         }
 
         /// <summary>
@@ -392,9 +391,7 @@ namespace DeliveryTracker
 
                 // Indexes 7 and above have no radio button, so the free choice button is checked
                 // to show that the carrier came from the list. Checking it unchecks the other
-                // radio buttons, whose handlers then set SelectedIndex back and re-enter this
-                // method; this stays finite only because those handlers pick indexes 0 to 6, which
-                // never come back here.
+                // radio buttons, whose handlers then leave SelectedIndex as it is.
                 default:
                     groupBox1.BackColor = Color.White;
                     groupBox1.ForeColor = Color.Black;
