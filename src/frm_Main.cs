@@ -138,12 +138,12 @@ namespace DeliveryTracker
         #endregion Button Create to URL and Clip and Browser
         private void btn_Create_URL_Clip_Browser_Click(object sender, EventArgs e)
         {
+            str_Ttrac_URL = "";
             Transport_Number_to_URL();
 
-            // Transport_Number_to_URL shows its own error and returns without touching txb_URL on
-            // failure, so this test only skips the browser when no URL was ever built; after a
-            // failed lookup an earlier URL would still open.
-            if (String.IsNullOrEmpty(txb_URL.Text))
+            // Transport_Number_to_URL shows its own error and returns without touching txb_URL or
+            // str_Ttrac_URL on failure, so the emptied str_Ttrac_URL skips the browser then.
+            if (String.IsNullOrEmpty(str_Ttrac_URL))
             {
             }
             else
@@ -198,9 +198,9 @@ namespace DeliveryTracker
         #endregion Sub Routine -> Transport_Number_to_URL
         private void Transport_Number_to_URL()
         {
-            // The emptiness test runs on the raw text, so input made only of hyphens, spaces or
-            // tabs passes it and yields a URL with an empty slip number.
-            if (String.IsNullOrEmpty(txb_Number.Text))
+            // The emptiness test runs on the text without hyphens, spaces and tabs, so input made
+            // only of them is refused too.
+            if (String.IsNullOrEmpty(txb_Number.Text.Replace("-", "").Replace(" ", "").Replace("\t", "")))
             {
                 // 入力が空です。
 
