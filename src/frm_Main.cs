@@ -32,8 +32,8 @@ namespace DeliveryTracker
         /// Global value
         /// </summary>
         #endregion Global value:
-        private string str_Ttracking_Number = ""; // 追跡番号
-        private string str_Ttrac_URL = "";        // 追跡番号URL
+        private string str_Tracking_Number = ""; // 追跡番号
+        private string str_Tracking_URL = "";    // 追跡番号URL
 
         //################################################################
         // Form Load:
@@ -138,12 +138,12 @@ namespace DeliveryTracker
         #endregion Button Create to URL and Clip and Browser
         private void btn_Create_URL_Clip_Browser_Click(object sender, EventArgs e)
         {
-            str_Ttrac_URL = "";
+            str_Tracking_URL = "";
             Transport_Number_to_URL();
 
             // Transport_Number_to_URL shows its own error and returns without touching txb_URL or
-            // str_Ttrac_URL on failure, so the emptied str_Ttrac_URL skips the browser then.
-            if (String.IsNullOrEmpty(str_Ttrac_URL))
+            // str_Tracking_URL on failure, so the emptied str_Tracking_URL skips the browser then.
+            if (String.IsNullOrEmpty(str_Tracking_URL))
             {
             }
             else
@@ -209,77 +209,77 @@ namespace DeliveryTracker
             else
             {
                 // 追跡番号の正規化
-                str_Ttracking_Number = txb_Number.Text;
+                str_Tracking_Number = txb_Number.Text;
                 // The same hyphen, space and tab stripping as the Leave handler is repeated here
                 // because Enter and the buttons can call this while the box still has focus,
                 // before Leave has run. For example, "1234-5678 90" becomes "1234567890" before it
                 // is appended to the URL.
-                str_Ttracking_Number = str_Ttracking_Number.Replace("-", ""); // ハイフン削除
-                str_Ttracking_Number = str_Ttracking_Number.Replace(" ", ""); // 半角スペース削除
-                str_Ttracking_Number = str_Ttracking_Number.Replace("\t", ""); // TAB削除
+                str_Tracking_Number = str_Tracking_Number.Replace("-", ""); // ハイフン削除
+                str_Tracking_Number = str_Tracking_Number.Replace(" ", ""); // 半角スペース削除
+                str_Tracking_Number = str_Tracking_Number.Replace("\t", ""); // TAB削除
 
                 // 追跡番号ごとにURL判定
                 switch (cmb_Transport.Text)
                 {
                     case "ヤマト運輸(クロネコ)": // 00
-                        str_Ttrac_URL = "http://jizen.kuronekoyamato.co.jp/jizen/servlet/crjz.b.NQ0010?id=" + str_Ttracking_Number;
+                        str_Tracking_URL = "http://jizen.kuronekoyamato.co.jp/jizen/servlet/crjz.b.NQ0010?id=" + str_Tracking_Number;
                         break;
                     case "日本郵便": // 01
-                        str_Ttrac_URL = "http://tracking.post.japanpost.jp/service/singleSearch.do?searchKind=S002&reqCodeNo1=" + str_Ttracking_Number + "&locale=jp";
+                        str_Tracking_URL = "http://tracking.post.japanpost.jp/service/singleSearch.do?searchKind=S002&reqCodeNo1=" + str_Tracking_Number + "&locale=jp";
                         break;
                     case "佐川急便": // 02
-                        str_Ttrac_URL = "http://k2k.sagawa-exp.co.jp/p/web/okurijosearch.do?okurijoNo=" + str_Ttracking_Number;
+                        str_Tracking_URL = "http://k2k.sagawa-exp.co.jp/p/web/okurijosearch.do?okurijoNo=" + str_Tracking_Number;
                         break;
                     case "日本通運": // 03
-                        str_Ttrac_URL = "https://lp-trace.nittsu.co.jp/web/webarpaa702.srv?LANG=JP&officeselect2=&denpyoNo1=" + str_Ttracking_Number;
+                        str_Tracking_URL = "https://lp-trace.nittsu.co.jp/web/webarpaa702.srv?LANG=JP&officeselect2=&denpyoNo1=" + str_Tracking_Number;
                         break;
                     case "西濃運輸": // 04
-                        str_Ttrac_URL = "http://track.seino.co.jp/kamotsu/KamotsuPrintServlet?ACTION=LIST&GNPNO1=" + str_Ttracking_Number;
+                        str_Tracking_URL = "http://track.seino.co.jp/kamotsu/KamotsuPrintServlet?ACTION=LIST&GNPNO1=" + str_Tracking_Number;
                         break;
                     case "福山通運": // 05
-                        str_Ttrac_URL = "https://corp.fukutsu.co.jp/situation/tracking_no_hunt/" + str_Ttracking_Number;
+                        str_Tracking_URL = "https://corp.fukutsu.co.jp/situation/tracking_no_hunt/" + str_Tracking_Number;
                         break;
                     case "名鉄運輸": // 06
-                        str_Ttrac_URL = "http://ap.meitetsuunyu.co.jp/webtrace/webtsuiseki/webtsuiseki.aspx?searchkbn=okuri&g02=&g03=&g04=&g05=&g06=&g07=&g08=&g09=&g10=&g01=" + str_Ttracking_Number;
+                        str_Tracking_URL = "http://ap.meitetsuunyu.co.jp/webtrace/webtsuiseki/webtsuiseki.aspx?searchkbn=okuri&g02=&g03=&g04=&g05=&g06=&g07=&g08=&g09=&g10=&g01=" + str_Tracking_Number;
                         break;
                     case "Amazonデリバリープロバイダ": // 一覧外
-                        str_Ttrac_URL = "http://track-a.tmg-group.jp/cts/TmgCargoSearchAction.do?searchKind=S002&reqCodeNo1=" + str_Ttracking_Number;
+                        str_Tracking_URL = "http://track-a.tmg-group.jp/cts/TmgCargoSearchAction.do?searchKind=S002&reqCodeNo1=" + str_Tracking_Number;
                         break;
                     case "トナミ運輸": // 07
-                        str_Ttrac_URL = "https://trc1.tonami.co.jp/trc/search3/?id[0]=" + str_Ttracking_Number;
+                        str_Tracking_URL = "https://trc1.tonami.co.jp/trc/search3/?id[0]=" + str_Tracking_Number;
                             break;
                     case "新潟運輸": // 08
-                        str_Ttrac_URL = "http://www2.nuis.co.jp/cgi-bin/webpcgi.exe?TEMPLATE=kzz80021.pgt&toino1=" + str_Ttracking_Number;
+                        str_Tracking_URL = "http://www2.nuis.co.jp/cgi-bin/webpcgi.exe?TEMPLATE=kzz80021.pgt&toino1=" + str_Tracking_Number;
                         break;
                     case "第一貨物": // 09
-                        str_Ttrac_URL = "http://www.daiichi-kamotsu.co.jp/CGI/W3X05IM.php?KEY1=" + str_Ttracking_Number;
+                        str_Tracking_URL = "http://www.daiichi-kamotsu.co.jp/CGI/W3X05IM.php?KEY1=" + str_Tracking_Number;
                         break;
                     case "山陽自動車運送": // 一覧外
-                        str_Ttrac_URL = "https://www.sanyoju.co.jp/kamotsu/KMTF0130/KMTF01300.aspx?GENPN01=" + str_Ttracking_Number;
+                        str_Tracking_URL = "https://www.sanyoju.co.jp/kamotsu/KMTF0130/KMTF01300.aspx?GENPN01=" + str_Tracking_Number;
                         break;
                     case "久留米運送": // 10
-                        str_Ttrac_URL = "http://www4.kisc.co.jp/kurume-trans/kamotsu.asp?w_no=" + str_Ttracking_Number;
+                        str_Tracking_URL = "http://www4.kisc.co.jp/kurume-trans/kamotsu.asp?w_no=" + str_Tracking_Number;
                         break;
                     case "日本通運(国内)": // 11
-                        str_Ttrac_URL = "https://lp-trace.nittsu.co.jp/web/webarpaa702.srv?LANG=JP&denpyoNo1=" + str_Ttracking_Number;
+                        str_Tracking_URL = "https://lp-trace.nittsu.co.jp/web/webarpaa702.srv?LANG=JP&denpyoNo1=" + str_Tracking_Number;
                         break;
                     case "日本通運(海外)": // 12
-                        str_Ttrac_URL = "http://www3.nittsu.co.jp/cgi-bin/pg3301?LANG=JP&AWBNO=" + str_Ttracking_Number;
+                        str_Tracking_URL = "http://www3.nittsu.co.jp/cgi-bin/pg3301?LANG=JP&AWBNO=" + str_Tracking_Number;
                         break;
                     case "FedEX": // 13
-                        str_Ttrac_URL = "https://www.fedex.com/fedextrack/no-results-found?trknbr=" + str_Ttracking_Number;
+                        str_Tracking_URL = "https://www.fedex.com/fedextrack/no-results-found?trknbr=" + str_Tracking_Number;
                         break;
                     case "DHL": // 14
-                        str_Ttrac_URL = "http://www.dhl.com/cgi-bin/tracking.pl?AWB=" + str_Ttracking_Number;
+                        str_Tracking_URL = "http://www.dhl.com/cgi-bin/tracking.pl?AWB=" + str_Tracking_Number;
                         break;
                     case "UPS": // 15
-                        str_Ttrac_URL = "http://wwwapps.ups.com/WebTracking/track?loc=ja_JP&trackNums=" + str_Ttracking_Number;
+                        str_Tracking_URL = "http://wwwapps.ups.com/WebTracking/track?loc=ja_JP&trackNums=" + str_Tracking_Number;
                         break;
                     case "日本郵便(海外)": // 16
-                        str_Ttrac_URL = "http://tracking.post.japanpost.jp/service/singleSearch.do?searchKind=S004&locale=en&reqCodeNo1=" + str_Ttracking_Number;
+                        str_Tracking_URL = "http://tracking.post.japanpost.jp/service/singleSearch.do?searchKind=S004&locale=en&reqCodeNo1=" + str_Tracking_Number;
                         break;
                     // Any name with no case lands here; returning early leaves txb_URL,
-                    // str_Ttrac_URL and the clipboard holding whatever the previous successful
+                    // str_Tracking_URL and the clipboard holding whatever the previous successful
                     // lookup put there.
                     default:
                         // この伝票は処理できません。
@@ -288,10 +288,10 @@ namespace DeliveryTracker
                 }
 
                 // 表示・クリップボードにコピー
-                txb_URL.Text = str_Ttrac_URL;
+                txb_URL.Text = str_Tracking_URL;
                 // Clipboard.SetText throws on an empty string, which cannot happen here because
                 // every case appends to a non-empty URL prefix.
-                Clipboard.SetText(str_Ttrac_URL);
+                Clipboard.SetText(str_Tracking_URL);
 
                 // フォーカス
                 txb_Number.Focus();
