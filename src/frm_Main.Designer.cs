@@ -55,7 +55,7 @@ namespace DeliveryTracker
             this.btn_Browser = new System.Windows.Forms.Button();
             this.btn_Mail_Information = new System.Windows.Forms.Button();
             this.txb_Mail_Information = new System.Windows.Forms.TextBox();
-            this.textBox = new System.Windows.Forms.TextBox();
+            this.txb_Background = new System.Windows.Forms.TextBox();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.Ad_Timer = new System.Windows.Forms.Timer(this.components);
             this.groupBox1.SuspendLayout();
@@ -385,14 +385,14 @@ namespace DeliveryTracker
             this.txb_Mail_Information.TabIndex = 7;
             this.txb_Mail_Information.Visible = false;
             // 
-            // textBox
+            // txb_Background
             // 
-            this.textBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.textBox.Location = new System.Drawing.Point(0, 0);
-            this.textBox.Multiline = true;
-            this.textBox.Name = "textBox";
-            this.textBox.Size = new System.Drawing.Size(1008, 315);
-            this.textBox.TabIndex = 13;
+            this.txb_Background.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.txb_Background.Location = new System.Drawing.Point(0, 0);
+            this.txb_Background.Multiline = true;
+            this.txb_Background.Name = "txb_Background";
+            this.txb_Background.Size = new System.Drawing.Size(1008, 315);
+            this.txb_Background.TabIndex = 13;
             // 
             // pictureBox1
             // 
@@ -433,7 +433,7 @@ namespace DeliveryTracker
             this.Controls.Add(this.Btn_Manual);
             this.Controls.Add(this.Btn_End);
             this.Controls.Add(this.Btn_Reset);
-            this.Controls.Add(this.textBox);
+            this.Controls.Add(this.txb_Background);
             this.Font = new System.Drawing.Font("ＭＳ ゴシック", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Margin = new System.Windows.Forms.Padding(4);
@@ -486,7 +486,7 @@ namespace DeliveryTracker
         private System.Windows.Forms.Button btn_Browser;
         private System.Windows.Forms.Button btn_Mail_Information;
         private System.Windows.Forms.TextBox txb_Mail_Information;
-        private System.Windows.Forms.TextBox textBox;
+        private System.Windows.Forms.TextBox txb_Background;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.Timer Ad_Timer;
     }

@@ -398,9 +398,9 @@ namespace DeliveryTracker
                     rdb_Transport_00.Checked = true;
                     break;
             }
-            // textBox lies behind the top area (0,0 to 1008x315), so matching its colour makes the
-            // carrier colour fill the band behind groupBox1 and groupBox2.
-            textBox.BackColor = groupBox1.BackColor;
+            // txb_Background lies behind the top area (0,0 to 1008x315), so matching its colour makes
+            // the carrier colour fill the band behind groupBox1 and groupBox2.
+            txb_Background.BackColor = groupBox1.BackColor;
 
             groupBox2.BackColor = groupBox1.BackColor;
             groupBox2.ForeColor = groupBox1.ForeColor;

@@ -50,7 +50,7 @@ namespace DeliveryTracker.Tests
                 Assert.Equal("Delivery Tracker | 追跡番号URL自動生成 | Ver.1.0.0.0 | Provided by vendor.example", form.Text);
                 Assert.Equal(17, cmb_Transport.Items.Count);
                 Assert.Equal("ヤマト運輸(クロネコ)", cmb_Transport.Text);
-                Assert.Equal(Color.FromArgb(0xFF, 200, 0), Find<TextBox>(form, "textBox").BackColor);
+                Assert.Equal(Color.FromArgb(0xFF, 200, 0), Find<TextBox>(form, "txb_Background").BackColor);
             }
         }
 
@@ -60,15 +60,15 @@ namespace DeliveryTracker.Tests
             using (frm_Main form = Start())
             {
                 ComboBox cmb_Transport = Find<ComboBox>(form, "cmb_Transport");
-                TextBox textBox = Find<TextBox>(form, "textBox");
+                TextBox txb_Background = Find<TextBox>(form, "txb_Background");
 
                 Find<RadioButton>(form, "rdb_Transport_03").Checked = true;
                 Assert.Equal("佐川急便", cmb_Transport.Text);
-                Assert.Equal(Color.FromArgb(70, 80, 160), textBox.BackColor);
+                Assert.Equal(Color.FromArgb(70, 80, 160), txb_Background.BackColor);
 
                 cmb_Transport.SelectedIndex = 10;
                 Assert.Equal("久留米運送", cmb_Transport.Text);
-                Assert.Equal(Color.White, textBox.BackColor);
+                Assert.Equal(Color.White, txb_Background.BackColor);
                 Assert.True(Find<RadioButton>(form, "rdb_Transport_00").Checked);
             }
         }
@@ -138,7 +138,7 @@ namespace DeliveryTracker.Tests
                 Assert.Equal("", txb_Number.Text);
                 Assert.Equal(0, Find<ComboBox>(form, "cmb_Transport").SelectedIndex);
                 Assert.True(Find<RadioButton>(form, "rdb_Transport_01").Checked);
-                Assert.Equal(Color.FromArgb(0xFF, 200, 0), Find<TextBox>(form, "textBox").BackColor);
+                Assert.Equal(Color.FromArgb(0xFF, 200, 0), Find<TextBox>(form, "txb_Background").BackColor);
             }
         }
 
