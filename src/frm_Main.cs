@@ -45,11 +45,10 @@ namespace DeliveryTracker
         #endregion frm_Load:
         private void frm_Main_Load(object sender, EventArgs e)
         {
-            System.Reflection.Assembly myAssembly = System.Reflection.Assembly.GetExecutingAssembly();
             // The version in the title comes from the executing assembly, so it follows the
             // assembly version attribute with no separate setting.
             this.Text = Properties.Resources.str_App_Title + " | 追跡番号URL自動生成 | " +
-            String.Format("Ver.{0}", myAssembly.GetName().Version) + " | Provided by " + Properties.Resources.str_Provider;
+            String.Format("Ver.{0}", System.Reflection.Assembly.GetExecutingAssembly().GetName().Version) + " | Provided by " + Properties.Resources.str_Provider;
         }
 
         //################################################################
@@ -455,8 +454,7 @@ namespace DeliveryTracker
         #endregion Manual
         private void Btn_Manual_Click(object sender, EventArgs e)
         {
-            String Addr = "https://www.vendor.example/software/delivery-tracker/";
-            System.Diagnostics.Process.Start(Addr);                   //オープン
+            System.Diagnostics.Process.Start("https://www.vendor.example/software/delivery-tracker/"); //オープン
         }
 
         //################################################################
@@ -469,8 +467,7 @@ namespace DeliveryTracker
         #endregion ZenneLio_Support
         private void Btn_ZenneLio_Click(object sender, EventArgs e)
         {
-            String Addr = Properties.Resources.str_Basic_URL_ZenneLio_Jp;
-            System.Diagnostics.Process.Start(Addr);                   //オープン
+            System.Diagnostics.Process.Start(Properties.Resources.str_Basic_URL_ZenneLio_Jp); //オープン
         }
 
         //################################################################
@@ -587,8 +584,7 @@ namespace DeliveryTracker
         private void Ad_Timer_Tick(object sender, EventArgs e)
         {
             //ランダム表示
-            int ranOpen = DateTime.Now.Second % 3;
-            switch (ranOpen)
+            switch (DateTime.Now.Second % 3)
             {
                 case 0:
                     this.pictureBox1.Image = Properties.Resources.ZenneLio_01;
