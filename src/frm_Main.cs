@@ -360,19 +360,19 @@ namespace DeliveryTracker
             switch (cmb_Transport.SelectedIndex)
             {
                 case 0: // ヤマト運輸（Gold）
-                    groupBox1.BackColor = Color.FromArgb(0xFF, 200, 000); // Gold
+                    groupBox1.BackColor = Color.FromArgb(255, 200, 0); // Gold
                     groupBox1.ForeColor = Color.Black;
                     break;
                 case 1: // 日本郵便(Red)
-                    groupBox1.BackColor = Color.FromArgb(0xCC, 000, 000); // サイトの定義色 Red（クリムソン 赤）
+                    groupBox1.BackColor = Color.FromArgb(204, 0, 0); // サイトの定義色 Red（クリムソン 赤）
                     groupBox1.ForeColor = Color.White;
                     break;
                 case 2: // 佐川急便(Blue)
-                    groupBox1.BackColor = Color.FromArgb(070, 80, 160); // サイトの定義色 Blue
+                    groupBox1.BackColor = Color.FromArgb(70, 80, 160); // サイトの定義色 Blue
                     groupBox1.ForeColor = Color.White;
                     break;
                 case 3: // 日本通運(Gold)
-                    groupBox1.BackColor = Color.FromArgb(145, 195, 0x00); // 宅急便の日本通運版の Gold（ゴールド）へ。
+                    groupBox1.BackColor = Color.FromArgb(145, 195, 0); // 宅急便の日本通運版の Gold（ゴールド）へ。
                     groupBox1.ForeColor = Color.Black;
                     break;
                 case 4: // 西濃運輸(宅急便Gold)
@@ -380,11 +380,11 @@ namespace DeliveryTracker
                     groupBox1.ForeColor = Color.Black;
                     break;
                 case 5: // 福山通運(サイトアイコンカラーGreen)
-                    groupBox1.BackColor = Color.FromArgb(070, 0xA5, 015); // サイトの定義色 Green
+                    groupBox1.BackColor = Color.FromArgb(70, 165, 15); // サイトの定義色 Green
                     groupBox1.ForeColor = Color.White;
                     break;
                 case 6: // 名鉄運輸(サイトアイコンカラーBlue)
-                    groupBox1.BackColor = Color.FromArgb(0x00, 90, 170); // サイトの定義色 Blue（シアンコバルトブルー・スペクトラ・ブルー）
+                    groupBox1.BackColor = Color.FromArgb(0, 90, 170); // サイトの定義色 Blue（シアンコバルトブルー・スペクトラ・ブルー）
                     groupBox1.ForeColor = Color.White;
                     break;
 

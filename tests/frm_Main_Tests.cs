@@ -50,7 +50,7 @@ namespace DeliveryTracker.Tests
                 Assert.Equal("Delivery Tracker | 追跡番号URL自動生成 | Ver.1.0.0.0 | Provided by vendor.example", form.Text);
                 Assert.Equal(17, cmb_Transport.Items.Count);
                 Assert.Equal("ヤマト運輸(クロネコ)", cmb_Transport.Text);
-                Assert.Equal(Color.FromArgb(0xFF, 200, 0), Find<TextBox>(form, "txb_Background").BackColor);
+                Assert.Equal(Color.FromArgb(255, 200, 0), Find<TextBox>(form, "txb_Background").BackColor);
             }
         }
 
@@ -138,7 +138,7 @@ namespace DeliveryTracker.Tests
                 Assert.Equal("", txb_Number.Text);
                 Assert.Equal(0, Find<ComboBox>(form, "cmb_Transport").SelectedIndex);
                 Assert.True(Find<RadioButton>(form, "rdb_Transport_01").Checked);
-                Assert.Equal(Color.FromArgb(0xFF, 200, 0), Find<TextBox>(form, "txb_Background").BackColor);
+                Assert.Equal(Color.FromArgb(255, 200, 0), Find<TextBox>(form, "txb_Background").BackColor);
             }
         }
 
