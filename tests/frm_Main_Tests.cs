@@ -6,9 +6,9 @@ using Xunit;
 namespace DeliveryTracker.Tests
 {
     /// <summary>
-    /// Drives frm_Main as a user would, one test for each job of ../shared/jobs.md that shows on the
-    /// form or the clipboard. Paths that reach a MessageBox or Process.Start are checked by running
-    /// the program.
+    /// Drives frm_Main as a user would, one test for each task of the form that shows on the form or
+    /// the clipboard. Paths that reach a MessageBox or Process.Start are checked by running the
+    /// program.
     /// </summary>
     public class frm_Main_Tests
     {
@@ -34,13 +34,13 @@ namespace DeliveryTracker.Tests
         }
 
         //################################################################
-        // Jobs:
+        // Tests:
         //################################################################
-        #region Jobs
+        #region Tests
         /// <summary>
-        /// Jobs
+        /// Tests
         /// </summary>
-        #endregion Jobs
+        #endregion Tests
         [Fact]
         public void Start_ShowsTitleCarriersAndYamatoGold()
         {
